@@ -36,8 +36,8 @@ namespace BlogEngine.Core {
         public static bool operator ==(KeyCulturePair<T> item1, KeyCulturePair<T> item2) {
             // Casting to object keeps the null tests from calling this operator again. Two null
             // pairs are equal, one null pair is not; otherwise both Key and Culture.CultureID must
-            // match.
-            if (((object)item1 != null && (object)item2 != null && item1.Key.Equals(item2.Key) && (item1.Culture.CultureID == item2.Culture.CultureID)) ||
+            // match, and a pair with no culture matches only another with none.
+            if (((object)item1 != null && (object)item2 != null && item1.Key.Equals(item2.Key) && (item1.Culture?.CultureID == item2.Culture?.CultureID)) ||
                 ((object)item1 == null && (object)item2 == null)) {
                 return true;
             } else {
@@ -48,7 +48,7 @@ namespace BlogEngine.Core {
         public static bool operator !=(KeyCulturePair<T> item1, KeyCulturePair<T> item2) {
             // Same test as ==, with the results swapped, so the two operators always give opposite
             // answers.
-            if (((object)item1 != null && (object)item2 != null && item1.Key.Equals(item2.Key) && (item1.Culture.CultureID == item2.Culture.CultureID)) ||
+            if (((object)item1 != null && (object)item2 != null && item1.Key.Equals(item2.Key) && (item1.Culture?.CultureID == item2.Culture?.CultureID)) ||
                ((object)item1 == null && (object)item2 == null)) {
                 return false;
             } else {
@@ -61,14 +61,14 @@ namespace BlogEngine.Core {
                 KeyCulturePair<T> item = (KeyCulturePair<T>)obj;
 
                 // Compares the same fields as the operators.
-                return item.Key.Equals(Key) && item.Culture.CultureID == Culture.CultureID;
+                return item.Key.Equals(Key) && item.Culture?.CultureID == Culture?.CultureID;
             } else {
                 return false;
             }
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            return HashCode.Combine(Key, Culture?.CultureID);
         }
         
 

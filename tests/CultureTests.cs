@@ -45,6 +45,7 @@ namespace BlogEngine.Core.Tests
       var byId = new KeyCulturePair<string>("home", (byte)7);
       var otherKey = new KeyCulturePair<string>("about", "en-US");
       var otherCulture = new KeyCulturePair<string>("home", "de-DE");
+      var keyOnly = new KeyCulturePair<string>("home");
       KeyCulturePair<string> none = null;
 
       Assert.True(byName == byId);
@@ -59,6 +60,11 @@ namespace BlogEngine.Core.Tests
       Assert.True(none == null);
       Assert.False(byName == none);
       Assert.True(byName != none);
+      Assert.Equal(byName.GetHashCode(), byId.GetHashCode());
+      Assert.True(keyOnly == new KeyCulturePair<string>("home", "fr-FR"));
+      Assert.True(keyOnly.Equals(new KeyCulturePair<string>("home")));
+      Assert.True(byName != keyOnly);
+      Assert.False(keyOnly.Equals(byName));
       Assert.Equal("home", byName.ToString());
     }
   }
