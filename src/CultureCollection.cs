@@ -104,10 +104,10 @@ namespace BlogEngine.Core
       get
       {
         // With duplicate IDs, the first in list order wins. Returns null when none matches.
-        foreach (var profile in this)
+        foreach (var item in this)
         {
-          if (profile.CultureID == cultureId)
-            return profile;
+          if (item.CultureID == cultureId)
+            return item;
         }
 
         return null;
